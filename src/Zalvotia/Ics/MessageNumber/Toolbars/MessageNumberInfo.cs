@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.MessageNumber.Toolbars
+{
+    public class MessageNumberInfo
+    {
+        public string Key { get; set; }
+    }
+}
